@@ -1,0 +1,967 @@
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class GameSerializer : TypeModel
+{
+	/// <summary>
+	/// This reads one TaskDailyOpenResponse from the current reader position until the message or
+	/// sub-item ends. Fields may come in any order and may repeat. Scalar fields keep their last
+	/// value, and field 3 adds to the task list.
+	/// </summary>
+	private static com.tortemex.game.protocol.game.TaskDailyOpenResponse Read(com.tortemex.game.protocol.game.TaskDailyOpenResponse instance, ProtoReader source)
+	{
+		// This is declared outside the field loop, so it holds its value across iterations. If
+		// field 1 appears twice, the second value wins. It is only copied into the instance when
+		// field 1 is actually read, so a message without field 1 leaves the instance's header
+		// untouched.
+		com.tortemex.game.protocol.game.UGHeader header = default(com.tortemex.game.protocol.game.UGHeader);
+		int prefix;
+		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+		// loop. Only positive field numbers are handled below.
+		while ((prefix = source.ReadFieldHeader()) > 0)
+		{
+			switch (prefix)
+			{
+			// Field numbers without a case land here. They are kept as extension data on the
+			// instance instead of being skipped, so fields unknown to this reader are carried
+			// along with the object. The instance has to exist before that, which is why it is
+			// created first.
+			default:
+				// Every branch creates the instance lazily on the first field it meets. A caller
+				// can pass null to get a new object, or pass an existing one so the fields read
+				// are merged into it.
+				if (instance == null)
+				{
+					com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse = new com.tortemex.game.protocol.game.TaskDailyOpenResponse();
+					// Registering the new object with the reader right after construction, before
+					// any field is set, keeps reference tracking consistent. Any later lookup then
+					// sees the same instance that is being filled in.
+					ProtoReader.NoteObject(taskDailyOpenResponse, source);
+					instance = taskDailyOpenResponse;
+				}
+				source.AppendExtensionData(instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse2 = new com.tortemex.game.protocol.game.TaskDailyOpenResponse();
+					ProtoReader.NoteObject(taskDailyOpenResponse2, source);
+					instance = taskDailyOpenResponse2;
+				}
+				com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse3 = instance;
+				// The code is read as a plain int32 varint, with no zigzag hint, unlike the score
+				// and flag fields.
+				int value = source.ReadInt32();
+				switch (value)
+				{
+				case 101:
+					// Each allowed value is cast straight to the enum. The cases list the exact
+					// set the reader accepts; there is no range check. Gaps such as 1205, 2153 or
+					// 5023 are rejected by the default branch.
+					header = (com.tortemex.game.protocol.game.UGHeader)101;
+					break;
+				case 102:
+					header = (com.tortemex.game.protocol.game.UGHeader)102;
+					break;
+				case 103:
+					header = (com.tortemex.game.protocol.game.UGHeader)103;
+					break;
+				case 104:
+					header = (com.tortemex.game.protocol.game.UGHeader)104;
+					break;
+				case 105:
+					header = (com.tortemex.game.protocol.game.UGHeader)105;
+					break;
+				case 106:
+					header = (com.tortemex.game.protocol.game.UGHeader)106;
+					break;
+				case 107:
+					header = (com.tortemex.game.protocol.game.UGHeader)107;
+					break;
+				case 108:
+					header = (com.tortemex.game.protocol.game.UGHeader)108;
+					break;
+				case 109:
+					header = (com.tortemex.game.protocol.game.UGHeader)109;
+					break;
+				case 110:
+					header = (com.tortemex.game.protocol.game.UGHeader)110;
+					break;
+				case 111:
+					header = (com.tortemex.game.protocol.game.UGHeader)111;
+					break;
+				case 201:
+					header = (com.tortemex.game.protocol.game.UGHeader)201;
+					break;
+				case 202:
+					header = (com.tortemex.game.protocol.game.UGHeader)202;
+					break;
+				case 301:
+					header = (com.tortemex.game.protocol.game.UGHeader)301;
+					break;
+				case 302:
+					header = (com.tortemex.game.protocol.game.UGHeader)302;
+					break;
+				case 303:
+					header = (com.tortemex.game.protocol.game.UGHeader)303;
+					break;
+				case 1001:
+					header = (com.tortemex.game.protocol.game.UGHeader)1001;
+					break;
+				case 1002:
+					header = (com.tortemex.game.protocol.game.UGHeader)1002;
+					break;
+				case 1003:
+					header = (com.tortemex.game.protocol.game.UGHeader)1003;
+					break;
+				case 1004:
+					header = (com.tortemex.game.protocol.game.UGHeader)1004;
+					break;
+				case 1005:
+					header = (com.tortemex.game.protocol.game.UGHeader)1005;
+					break;
+				case 1101:
+					header = (com.tortemex.game.protocol.game.UGHeader)1101;
+					break;
+				case 1102:
+					header = (com.tortemex.game.protocol.game.UGHeader)1102;
+					break;
+				case 1103:
+					header = (com.tortemex.game.protocol.game.UGHeader)1103;
+					break;
+				case 1104:
+					header = (com.tortemex.game.protocol.game.UGHeader)1104;
+					break;
+				case 1105:
+					header = (com.tortemex.game.protocol.game.UGHeader)1105;
+					break;
+				case 1201:
+					header = (com.tortemex.game.protocol.game.UGHeader)1201;
+					break;
+				case 1202:
+					header = (com.tortemex.game.protocol.game.UGHeader)1202;
+					break;
+				case 1203:
+					header = (com.tortemex.game.protocol.game.UGHeader)1203;
+					break;
+				case 1204:
+					header = (com.tortemex.game.protocol.game.UGHeader)1204;
+					break;
+				case 1206:
+					header = (com.tortemex.game.protocol.game.UGHeader)1206;
+					break;
+				case 1207:
+					header = (com.tortemex.game.protocol.game.UGHeader)1207;
+					break;
+				case 1208:
+					header = (com.tortemex.game.protocol.game.UGHeader)1208;
+					break;
+				case 1209:
+					header = (com.tortemex.game.protocol.game.UGHeader)1209;
+					break;
+				case 1210:
+					header = (com.tortemex.game.protocol.game.UGHeader)1210;
+					break;
+				case 1211:
+					header = (com.tortemex.game.protocol.game.UGHeader)1211;
+					break;
+				case 1212:
+					header = (com.tortemex.game.protocol.game.UGHeader)1212;
+					break;
+				case 1301:
+					header = (com.tortemex.game.protocol.game.UGHeader)1301;
+					break;
+				case 1302:
+					header = (com.tortemex.game.protocol.game.UGHeader)1302;
+					break;
+				case 1303:
+					header = (com.tortemex.game.protocol.game.UGHeader)1303;
+					break;
+				case 1401:
+					header = (com.tortemex.game.protocol.game.UGHeader)1401;
+					break;
+				case 1402:
+					header = (com.tortemex.game.protocol.game.UGHeader)1402;
+					break;
+				case 1403:
+					header = (com.tortemex.game.protocol.game.UGHeader)1403;
+					break;
+				case 1501:
+					header = (com.tortemex.game.protocol.game.UGHeader)1501;
+					break;
+				case 1502:
+					header = (com.tortemex.game.protocol.game.UGHeader)1502;
+					break;
+				case 1503:
+					header = (com.tortemex.game.protocol.game.UGHeader)1503;
+					break;
+				case 1504:
+					header = (com.tortemex.game.protocol.game.UGHeader)1504;
+					break;
+				case 1505:
+					header = (com.tortemex.game.protocol.game.UGHeader)1505;
+					break;
+				case 1506:
+					header = (com.tortemex.game.protocol.game.UGHeader)1506;
+					break;
+				case 1507:
+					header = (com.tortemex.game.protocol.game.UGHeader)1507;
+					break;
+				case 1601:
+					header = (com.tortemex.game.protocol.game.UGHeader)1601;
+					break;
+				case 1602:
+					header = (com.tortemex.game.protocol.game.UGHeader)1602;
+					break;
+				case 1603:
+					header = (com.tortemex.game.protocol.game.UGHeader)1603;
+					break;
+				case 1604:
+					header = (com.tortemex.game.protocol.game.UGHeader)1604;
+					break;
+				case 1605:
+					header = (com.tortemex.game.protocol.game.UGHeader)1605;
+					break;
+				case 1606:
+					header = (com.tortemex.game.protocol.game.UGHeader)1606;
+					break;
+				case 1607:
+					header = (com.tortemex.game.protocol.game.UGHeader)1607;
+					break;
+				case 1608:
+					header = (com.tortemex.game.protocol.game.UGHeader)1608;
+					break;
+				case 1609:
+					header = (com.tortemex.game.protocol.game.UGHeader)1609;
+					break;
+				case 1610:
+					header = (com.tortemex.game.protocol.game.UGHeader)1610;
+					break;
+				case 1611:
+					header = (com.tortemex.game.protocol.game.UGHeader)1611;
+					break;
+				case 1612:
+					header = (com.tortemex.game.protocol.game.UGHeader)1612;
+					break;
+				case 1613:
+					header = (com.tortemex.game.protocol.game.UGHeader)1613;
+					break;
+				case 1614:
+					header = (com.tortemex.game.protocol.game.UGHeader)1614;
+					break;
+				case 1701:
+					header = (com.tortemex.game.protocol.game.UGHeader)1701;
+					break;
+				case 1702:
+					header = (com.tortemex.game.protocol.game.UGHeader)1702;
+					break;
+				case 1703:
+					header = (com.tortemex.game.protocol.game.UGHeader)1703;
+					break;
+				case 1704:
+					header = (com.tortemex.game.protocol.game.UGHeader)1704;
+					break;
+				case 1705:
+					header = (com.tortemex.game.protocol.game.UGHeader)1705;
+					break;
+				case 1801:
+					header = (com.tortemex.game.protocol.game.UGHeader)1801;
+					break;
+				case 1802:
+					header = (com.tortemex.game.protocol.game.UGHeader)1802;
+					break;
+				case 1901:
+					header = (com.tortemex.game.protocol.game.UGHeader)1901;
+					break;
+				case 1951:
+					header = (com.tortemex.game.protocol.game.UGHeader)1951;
+					break;
+				case 1952:
+					header = (com.tortemex.game.protocol.game.UGHeader)1952;
+					break;
+				case 1953:
+					header = (com.tortemex.game.protocol.game.UGHeader)1953;
+					break;
+				case 1954:
+					header = (com.tortemex.game.protocol.game.UGHeader)1954;
+					break;
+				case 1955:
+					header = (com.tortemex.game.protocol.game.UGHeader)1955;
+					break;
+				case 1956:
+					header = (com.tortemex.game.protocol.game.UGHeader)1956;
+					break;
+				case 2001:
+					header = (com.tortemex.game.protocol.game.UGHeader)2001;
+					break;
+				case 2002:
+					header = (com.tortemex.game.protocol.game.UGHeader)2002;
+					break;
+				case 2003:
+					header = (com.tortemex.game.protocol.game.UGHeader)2003;
+					break;
+				case 2004:
+					header = (com.tortemex.game.protocol.game.UGHeader)2004;
+					break;
+				case 2005:
+					header = (com.tortemex.game.protocol.game.UGHeader)2005;
+					break;
+				case 2006:
+					header = (com.tortemex.game.protocol.game.UGHeader)2006;
+					break;
+				case 2007:
+					header = (com.tortemex.game.protocol.game.UGHeader)2007;
+					break;
+				case 2008:
+					header = (com.tortemex.game.protocol.game.UGHeader)2008;
+					break;
+				case 2009:
+					header = (com.tortemex.game.protocol.game.UGHeader)2009;
+					break;
+				case 2010:
+					header = (com.tortemex.game.protocol.game.UGHeader)2010;
+					break;
+				case 2051:
+					header = (com.tortemex.game.protocol.game.UGHeader)2051;
+					break;
+				case 2052:
+					header = (com.tortemex.game.protocol.game.UGHeader)2052;
+					break;
+				case 2061:
+					header = (com.tortemex.game.protocol.game.UGHeader)2061;
+					break;
+				case 2062:
+					header = (com.tortemex.game.protocol.game.UGHeader)2062;
+					break;
+				case 2063:
+					header = (com.tortemex.game.protocol.game.UGHeader)2063;
+					break;
+				case 2101:
+					header = (com.tortemex.game.protocol.game.UGHeader)2101;
+					break;
+				case 2102:
+					header = (com.tortemex.game.protocol.game.UGHeader)2102;
+					break;
+				case 2151:
+					header = (com.tortemex.game.protocol.game.UGHeader)2151;
+					break;
+				case 2152:
+					header = (com.tortemex.game.protocol.game.UGHeader)2152;
+					break;
+				case 2154:
+					header = (com.tortemex.game.protocol.game.UGHeader)2154;
+					break;
+				case 2155:
+					header = (com.tortemex.game.protocol.game.UGHeader)2155;
+					break;
+				case 2201:
+					header = (com.tortemex.game.protocol.game.UGHeader)2201;
+					break;
+				case 2202:
+					header = (com.tortemex.game.protocol.game.UGHeader)2202;
+					break;
+				case 2203:
+					header = (com.tortemex.game.protocol.game.UGHeader)2203;
+					break;
+				case 2204:
+					header = (com.tortemex.game.protocol.game.UGHeader)2204;
+					break;
+				case 2205:
+					header = (com.tortemex.game.protocol.game.UGHeader)2205;
+					break;
+				case 2206:
+					header = (com.tortemex.game.protocol.game.UGHeader)2206;
+					break;
+				case 2301:
+					header = (com.tortemex.game.protocol.game.UGHeader)2301;
+					break;
+				case 2302:
+					header = (com.tortemex.game.protocol.game.UGHeader)2302;
+					break;
+				case 2303:
+					header = (com.tortemex.game.protocol.game.UGHeader)2303;
+					break;
+				case 2304:
+					header = (com.tortemex.game.protocol.game.UGHeader)2304;
+					break;
+				case 2305:
+					header = (com.tortemex.game.protocol.game.UGHeader)2305;
+					break;
+				case 2306:
+					header = (com.tortemex.game.protocol.game.UGHeader)2306;
+					break;
+				case 2307:
+					header = (com.tortemex.game.protocol.game.UGHeader)2307;
+					break;
+				case 2308:
+					header = (com.tortemex.game.protocol.game.UGHeader)2308;
+					break;
+				case 2351:
+					header = (com.tortemex.game.protocol.game.UGHeader)2351;
+					break;
+				case 2401:
+					header = (com.tortemex.game.protocol.game.UGHeader)2401;
+					break;
+				case 2402:
+					header = (com.tortemex.game.protocol.game.UGHeader)2402;
+					break;
+				case 2403:
+					header = (com.tortemex.game.protocol.game.UGHeader)2403;
+					break;
+				case 2404:
+					header = (com.tortemex.game.protocol.game.UGHeader)2404;
+					break;
+				case 2405:
+					header = (com.tortemex.game.protocol.game.UGHeader)2405;
+					break;
+				case 2406:
+					header = (com.tortemex.game.protocol.game.UGHeader)2406;
+					break;
+				case 2407:
+					header = (com.tortemex.game.protocol.game.UGHeader)2407;
+					break;
+				case 2501:
+					header = (com.tortemex.game.protocol.game.UGHeader)2501;
+					break;
+				case 2502:
+					header = (com.tortemex.game.protocol.game.UGHeader)2502;
+					break;
+				case 2503:
+					header = (com.tortemex.game.protocol.game.UGHeader)2503;
+					break;
+				case 2504:
+					header = (com.tortemex.game.protocol.game.UGHeader)2504;
+					break;
+				case 2505:
+					header = (com.tortemex.game.protocol.game.UGHeader)2505;
+					break;
+				case 2506:
+					header = (com.tortemex.game.protocol.game.UGHeader)2506;
+					break;
+				case 2507:
+					header = (com.tortemex.game.protocol.game.UGHeader)2507;
+					break;
+				case 2508:
+					header = (com.tortemex.game.protocol.game.UGHeader)2508;
+					break;
+				case 2509:
+					header = (com.tortemex.game.protocol.game.UGHeader)2509;
+					break;
+				case 2510:
+					header = (com.tortemex.game.protocol.game.UGHeader)2510;
+					break;
+				case 2511:
+					header = (com.tortemex.game.protocol.game.UGHeader)2511;
+					break;
+				case 2512:
+					header = (com.tortemex.game.protocol.game.UGHeader)2512;
+					break;
+				case 2513:
+					header = (com.tortemex.game.protocol.game.UGHeader)2513;
+					break;
+				case 2514:
+					header = (com.tortemex.game.protocol.game.UGHeader)2514;
+					break;
+				case 2515:
+					header = (com.tortemex.game.protocol.game.UGHeader)2515;
+					break;
+				case 2516:
+					header = (com.tortemex.game.protocol.game.UGHeader)2516;
+					break;
+				case 2517:
+					header = (com.tortemex.game.protocol.game.UGHeader)2517;
+					break;
+				case 2518:
+					header = (com.tortemex.game.protocol.game.UGHeader)2518;
+					break;
+				case 2519:
+					header = (com.tortemex.game.protocol.game.UGHeader)2519;
+					break;
+				case 2520:
+					header = (com.tortemex.game.protocol.game.UGHeader)2520;
+					break;
+				case 2521:
+					header = (com.tortemex.game.protocol.game.UGHeader)2521;
+					break;
+				case 2522:
+					header = (com.tortemex.game.protocol.game.UGHeader)2522;
+					break;
+				case 2523:
+					header = (com.tortemex.game.protocol.game.UGHeader)2523;
+					break;
+				case 2524:
+					header = (com.tortemex.game.protocol.game.UGHeader)2524;
+					break;
+				case 2525:
+					header = (com.tortemex.game.protocol.game.UGHeader)2525;
+					break;
+				case 2526:
+					header = (com.tortemex.game.protocol.game.UGHeader)2526;
+					break;
+				case 2527:
+					header = (com.tortemex.game.protocol.game.UGHeader)2527;
+					break;
+				case 2528:
+					header = (com.tortemex.game.protocol.game.UGHeader)2528;
+					break;
+				case 2701:
+					header = (com.tortemex.game.protocol.game.UGHeader)2701;
+					break;
+				case 2702:
+					header = (com.tortemex.game.protocol.game.UGHeader)2702;
+					break;
+				case 2703:
+					header = (com.tortemex.game.protocol.game.UGHeader)2703;
+					break;
+				case 2751:
+					header = (com.tortemex.game.protocol.game.UGHeader)2751;
+					break;
+				case 2752:
+					header = (com.tortemex.game.protocol.game.UGHeader)2752;
+					break;
+				case 2753:
+					header = (com.tortemex.game.protocol.game.UGHeader)2753;
+					break;
+				case 2754:
+					header = (com.tortemex.game.protocol.game.UGHeader)2754;
+					break;
+				case 2755:
+					header = (com.tortemex.game.protocol.game.UGHeader)2755;
+					break;
+				case 2801:
+					header = (com.tortemex.game.protocol.game.UGHeader)2801;
+					break;
+				case 2802:
+					header = (com.tortemex.game.protocol.game.UGHeader)2802;
+					break;
+				case 2803:
+					header = (com.tortemex.game.protocol.game.UGHeader)2803;
+					break;
+				case 2804:
+					header = (com.tortemex.game.protocol.game.UGHeader)2804;
+					break;
+				case 2805:
+					header = (com.tortemex.game.protocol.game.UGHeader)2805;
+					break;
+				case 2806:
+					header = (com.tortemex.game.protocol.game.UGHeader)2806;
+					break;
+				case 2807:
+					header = (com.tortemex.game.protocol.game.UGHeader)2807;
+					break;
+				case 2808:
+					header = (com.tortemex.game.protocol.game.UGHeader)2808;
+					break;
+				case 2809:
+					header = (com.tortemex.game.protocol.game.UGHeader)2809;
+					break;
+				case 2851:
+					header = (com.tortemex.game.protocol.game.UGHeader)2851;
+					break;
+				case 2852:
+					header = (com.tortemex.game.protocol.game.UGHeader)2852;
+					break;
+				case 2853:
+					header = (com.tortemex.game.protocol.game.UGHeader)2853;
+					break;
+				case 2854:
+					header = (com.tortemex.game.protocol.game.UGHeader)2854;
+					break;
+				case 2855:
+					header = (com.tortemex.game.protocol.game.UGHeader)2855;
+					break;
+				case 2951:
+					header = (com.tortemex.game.protocol.game.UGHeader)2951;
+					break;
+				case 2952:
+					header = (com.tortemex.game.protocol.game.UGHeader)2952;
+					break;
+				case 2953:
+					header = (com.tortemex.game.protocol.game.UGHeader)2953;
+					break;
+				case 3001:
+					header = (com.tortemex.game.protocol.game.UGHeader)3001;
+					break;
+				case 3002:
+					header = (com.tortemex.game.protocol.game.UGHeader)3002;
+					break;
+				case 3003:
+					header = (com.tortemex.game.protocol.game.UGHeader)3003;
+					break;
+				case 3004:
+					header = (com.tortemex.game.protocol.game.UGHeader)3004;
+					break;
+				case 3005:
+					header = (com.tortemex.game.protocol.game.UGHeader)3005;
+					break;
+				case 3006:
+					header = (com.tortemex.game.protocol.game.UGHeader)3006;
+					break;
+				case 3007:
+					header = (com.tortemex.game.protocol.game.UGHeader)3007;
+					break;
+				case 3301:
+					header = (com.tortemex.game.protocol.game.UGHeader)3301;
+					break;
+				case 3302:
+					header = (com.tortemex.game.protocol.game.UGHeader)3302;
+					break;
+				case 3303:
+					header = (com.tortemex.game.protocol.game.UGHeader)3303;
+					break;
+				case 3304:
+					header = (com.tortemex.game.protocol.game.UGHeader)3304;
+					break;
+				case 3305:
+					header = (com.tortemex.game.protocol.game.UGHeader)3305;
+					break;
+				case 3351:
+					header = (com.tortemex.game.protocol.game.UGHeader)3351;
+					break;
+				case 3352:
+					header = (com.tortemex.game.protocol.game.UGHeader)3352;
+					break;
+				case 3353:
+					header = (com.tortemex.game.protocol.game.UGHeader)3353;
+					break;
+				case 3354:
+					header = (com.tortemex.game.protocol.game.UGHeader)3354;
+					break;
+				case 3355:
+					header = (com.tortemex.game.protocol.game.UGHeader)3355;
+					break;
+				case 3356:
+					header = (com.tortemex.game.protocol.game.UGHeader)3356;
+					break;
+				case 3357:
+					header = (com.tortemex.game.protocol.game.UGHeader)3357;
+					break;
+				case 5001:
+					header = (com.tortemex.game.protocol.game.UGHeader)5001;
+					break;
+				case 5002:
+					header = (com.tortemex.game.protocol.game.UGHeader)5002;
+					break;
+				case 5003:
+					header = (com.tortemex.game.protocol.game.UGHeader)5003;
+					break;
+				case 5004:
+					header = (com.tortemex.game.protocol.game.UGHeader)5004;
+					break;
+				case 5005:
+					header = (com.tortemex.game.protocol.game.UGHeader)5005;
+					break;
+				case 5006:
+					header = (com.tortemex.game.protocol.game.UGHeader)5006;
+					break;
+				case 5007:
+					header = (com.tortemex.game.protocol.game.UGHeader)5007;
+					break;
+				case 5008:
+					header = (com.tortemex.game.protocol.game.UGHeader)5008;
+					break;
+				case 5009:
+					header = (com.tortemex.game.protocol.game.UGHeader)5009;
+					break;
+				case 5010:
+					header = (com.tortemex.game.protocol.game.UGHeader)5010;
+					break;
+				case 5011:
+					header = (com.tortemex.game.protocol.game.UGHeader)5011;
+					break;
+				case 5012:
+					header = (com.tortemex.game.protocol.game.UGHeader)5012;
+					break;
+				case 5013:
+					header = (com.tortemex.game.protocol.game.UGHeader)5013;
+					break;
+				case 5014:
+					header = (com.tortemex.game.protocol.game.UGHeader)5014;
+					break;
+				case 5015:
+					header = (com.tortemex.game.protocol.game.UGHeader)5015;
+					break;
+				case 5016:
+					header = (com.tortemex.game.protocol.game.UGHeader)5016;
+					break;
+				case 5017:
+					header = (com.tortemex.game.protocol.game.UGHeader)5017;
+					break;
+				case 5018:
+					header = (com.tortemex.game.protocol.game.UGHeader)5018;
+					break;
+				case 5019:
+					header = (com.tortemex.game.protocol.game.UGHeader)5019;
+					break;
+				case 5020:
+					header = (com.tortemex.game.protocol.game.UGHeader)5020;
+					break;
+				case 5021:
+					header = (com.tortemex.game.protocol.game.UGHeader)5021;
+					break;
+				case 5022:
+					header = (com.tortemex.game.protocol.game.UGHeader)5022;
+					break;
+				case 5024:
+					header = (com.tortemex.game.protocol.game.UGHeader)5024;
+					break;
+				case 5025:
+					header = (com.tortemex.game.protocol.game.UGHeader)5025;
+					break;
+				case 5026:
+					header = (com.tortemex.game.protocol.game.UGHeader)5026;
+					break;
+				case 5027:
+					header = (com.tortemex.game.protocol.game.UGHeader)5027;
+					break;
+				case 5028:
+					header = (com.tortemex.game.protocol.game.UGHeader)5028;
+					break;
+				case 5029:
+					header = (com.tortemex.game.protocol.game.UGHeader)5029;
+					break;
+				case 5030:
+					header = (com.tortemex.game.protocol.game.UGHeader)5030;
+					break;
+				case 5031:
+					header = (com.tortemex.game.protocol.game.UGHeader)5031;
+					break;
+				case 5032:
+					header = (com.tortemex.game.protocol.game.UGHeader)5032;
+					break;
+				case 5033:
+					header = (com.tortemex.game.protocol.game.UGHeader)5033;
+					break;
+				case 5034:
+					header = (com.tortemex.game.protocol.game.UGHeader)5034;
+					break;
+				case 5035:
+					header = (com.tortemex.game.protocol.game.UGHeader)5035;
+					break;
+				case 5036:
+					header = (com.tortemex.game.protocol.game.UGHeader)5036;
+					break;
+				case 5037:
+					header = (com.tortemex.game.protocol.game.UGHeader)5037;
+					break;
+				case 5038:
+					header = (com.tortemex.game.protocol.game.UGHeader)5038;
+					break;
+				case 5039:
+					header = (com.tortemex.game.protocol.game.UGHeader)5039;
+					break;
+				case 5040:
+					header = (com.tortemex.game.protocol.game.UGHeader)5040;
+					break;
+				case 5041:
+					header = (com.tortemex.game.protocol.game.UGHeader)5041;
+					break;
+				case 5042:
+					header = (com.tortemex.game.protocol.game.UGHeader)5042;
+					break;
+				case 5043:
+					header = (com.tortemex.game.protocol.game.UGHeader)5043;
+					break;
+				case 5044:
+					header = (com.tortemex.game.protocol.game.UGHeader)5044;
+					break;
+				case 5045:
+					header = (com.tortemex.game.protocol.game.UGHeader)5045;
+					break;
+				case 5046:
+					header = (com.tortemex.game.protocol.game.UGHeader)5046;
+					break;
+				case 5047:
+					header = (com.tortemex.game.protocol.game.UGHeader)5047;
+					break;
+				case 5048:
+					header = (com.tortemex.game.protocol.game.UGHeader)5048;
+					break;
+				case 5049:
+					header = (com.tortemex.game.protocol.game.UGHeader)5049;
+					break;
+				case 5050:
+					header = (com.tortemex.game.protocol.game.UGHeader)5050;
+					break;
+				case 5051:
+					header = (com.tortemex.game.protocol.game.UGHeader)5051;
+					break;
+				case 5052:
+					header = (com.tortemex.game.protocol.game.UGHeader)5052;
+					break;
+				case 5053:
+					header = (com.tortemex.game.protocol.game.UGHeader)5053;
+					break;
+				case 5054:
+					header = (com.tortemex.game.protocol.game.UGHeader)5054;
+					break;
+				case 5055:
+					header = (com.tortemex.game.protocol.game.UGHeader)5055;
+					break;
+				case 5056:
+					header = (com.tortemex.game.protocol.game.UGHeader)5056;
+					break;
+				case 5057:
+					header = (com.tortemex.game.protocol.game.UGHeader)5057;
+					break;
+				case 5058:
+					header = (com.tortemex.game.protocol.game.UGHeader)5058;
+					break;
+				case 5059:
+					header = (com.tortemex.game.protocol.game.UGHeader)5059;
+					break;
+				case 5060:
+					header = (com.tortemex.game.protocol.game.UGHeader)5060;
+					break;
+				case 5100:
+					header = (com.tortemex.game.protocol.game.UGHeader)5100;
+					break;
+				case 5101:
+					header = (com.tortemex.game.protocol.game.UGHeader)5101;
+					break;
+				case 5102:
+					header = (com.tortemex.game.protocol.game.UGHeader)5102;
+					break;
+				case 5103:
+					header = (com.tortemex.game.protocol.game.UGHeader)5103;
+					break;
+				case 5104:
+					header = (com.tortemex.game.protocol.game.UGHeader)5104;
+					break;
+				case 5105:
+					header = (com.tortemex.game.protocol.game.UGHeader)5105;
+					break;
+				case 5106:
+					header = (com.tortemex.game.protocol.game.UGHeader)5106;
+					break;
+				case 5107:
+					header = (com.tortemex.game.protocol.game.UGHeader)5107;
+					break;
+				case 5108:
+					header = (com.tortemex.game.protocol.game.UGHeader)5108;
+					break;
+				case 5109:
+					header = (com.tortemex.game.protocol.game.UGHeader)5109;
+					break;
+				case 7001:
+					header = (com.tortemex.game.protocol.game.UGHeader)7001;
+					break;
+				case 7002:
+					header = (com.tortemex.game.protocol.game.UGHeader)7002;
+					break;
+				case 7003:
+					header = (com.tortemex.game.protocol.game.UGHeader)7003;
+					break;
+				case 9001:
+					header = (com.tortemex.game.protocol.game.UGHeader)9001;
+					break;
+				default:
+					// This throws for any wire value that has no case above. Zero and negative
+					// numbers throw too, since none of them is listed. Adding a member to UGHeader
+					// has no effect here until a matching case is added. Without one, replies that
+					// carry the new code fail to deserialize instead of keeping the raw number.
+					source.ThrowEnumException(typeof(com.tortemex.game.protocol.game.UGHeader), value);
+					break;
+				}
+				// The header is assigned only after the switch, once the value has been checked.
+				// An unknown value throws before this line runs, so the instance never holds an
+				// unchecked code.
+				taskDailyOpenResponse3.header = header;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse4 = new com.tortemex.game.protocol.game.TaskDailyOpenResponse();
+					ProtoReader.NoteObject(taskDailyOpenResponse4, source);
+					instance = taskDailyOpenResponse4;
+				}
+				com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse5 = instance;
+				// The hint makes the following ReadInt32 use zigzag decoding when the field
+				// arrives as a plain varint. For example, raw varint 3 becomes -2 and raw varint 4
+				// becomes 2. Dropping the hint would read the raw numbers unchanged and give the
+				// wrong score.
+				source.Hint(WireType.SignedVariant);
+				// A later field-2 value in the same message overwrites an earlier one.
+				taskDailyOpenResponse5.score = source.ReadInt32();
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse6 = new com.tortemex.game.protocol.game.TaskDailyOpenResponse();
+					ProtoReader.NoteObject(taskDailyOpenResponse6, source);
+					instance = taskDailyOpenResponse6;
+				}
+				// Items are added to the list the instance already holds, so repeated field-3 runs
+				// add to the same collection in wire order.
+				List<com.tortemex.game.protocol.game.TaskDaily> list = instance.task;
+				if (list == null)
+				{
+					// A new list is used here only when the instance has none.
+					list = new List<com.tortemex.game.protocol.game.TaskDaily>();
+				}
+				// The loop below needs the field number it is reading. TryReadFieldHeader only
+				// consumes the next header when it carries this same number. That lets a run of
+				// back-to-back field-3 entries be read in one pass. A field-3 entry that comes
+				// after another field goes back through the outer switch and lands here again.
+				prefix = source.FieldNumber;
+				do
+				{
+					List<com.tortemex.game.protocol.game.TaskDaily> list2 = list;
+					// StartSubItem limits reading to this one length-prefixed TaskDaily. The
+					// nested Read then stops at the element's end instead of running into the
+					// parent's fields. Every StartSubItem must be matched by the EndSubItem below
+					// with the same token, or the reader's position is wrong for the rest of the
+					// message.
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					// Passing default makes the nested Read create a new TaskDaily for each
+					// element. Entries are never merged into an existing object, so every wire
+					// entry adds exactly one list item.
+					com.tortemex.game.protocol.game.TaskDaily item = Read(default(com.tortemex.game.protocol.game.TaskDaily), source);
+					// This must run before the next header is read. It checks that the element was
+					// fully consumed and returns the reader to the parent message's bounds.
+					ProtoReader.EndSubItem(token, source);
+					// Items are added in the order they arrive on the wire. Duplicates are kept as
+					// separate entries.
+					list2.Add(item);
+				}
+				while (source.TryReadFieldHeader(prefix));
+				break;
+			}
+			case 4:
+			{
+				if (instance == null)
+				{
+					com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse7 = new com.tortemex.game.protocol.game.TaskDailyOpenResponse();
+					ProtoReader.NoteObject(taskDailyOpenResponse7, source);
+					instance = taskDailyOpenResponse7;
+				}
+				com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse8 = instance;
+				// The flag is zigzag-decoded the same way as the score. Raw varint 1 becomes -1
+				// and raw varint 2 becomes 1. The writer has to encode this field as signed for
+				// the values to round-trip.
+				source.Hint(WireType.SignedVariant);
+				// As with the score, the last occurrence of field 4 wins.
+				taskDailyOpenResponse8.flag = source.ReadInt32();
+				break;
+			}
+			}
+		}
+		// A message with no fields, or an empty buffer, never enters the loop. This fallback makes
+		// sure the method returns a new object rather than null in that case.
+		if (instance == null)
+		{
+			com.tortemex.game.protocol.game.TaskDailyOpenResponse taskDailyOpenResponse9 = new com.tortemex.game.protocol.game.TaskDailyOpenResponse();
+			ProtoReader.NoteObject(taskDailyOpenResponse9, source);
+			instance = taskDailyOpenResponse9;
+		}
+		// The returned object is the same one the caller passed in when it was not null, now with
+		// the fields read from this message applied.
+		return instance;
+	}
+}

@@ -1,0 +1,6 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class GameSerializer : TypeModel
+ {
+}

@@ -1,0 +1,67 @@
+using UnityEngine;
+
+/// <summary>
+/// Singleton over the current Unity activity. Java methods are found by exact name and by the types
+/// of the arguments passed.
+/// </summary>
+public class MEIZUSDKForAndroid
+{
+    private static MEIZUSDKForAndroid instance;
+    private AndroidJavaObject sdkmz;
+    private MEIZUSDKForAndroid()
+    {
+        AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+        sdkmz = jc.GetStatic<AndroidJavaObject>("currentActivity");
+    }
+
+    public static MEIZUSDKForAndroid getInstance()
+    {
+        if (instance == null)
+        {
+            instance = new MEIZUSDKForAndroid();
+        }
+        return instance;
+    }
+
+    public void setGameObject(string gameObject)
+    {
+		// The handler names are passed unchanged, and their spellings are not checked here.
+		sdkmz.Call("setGameObject", gameObject, "_login_callback_sucess","_login_callback_fail","_pay_callback","_change_count_callback");
+    }
+    public void init()
+    {
+    }
+    
+    public void login()
+    {
+		sdkmz.Call("login");
+    }
+    
+    public void logout()
+    {
+    }
+    
+    public void quitgame()
+    {
+    }
+    
+    public void changAccount()
+    {
+    }
+	
+	public void enterGame(string serverID, string serverName, string roleId, string roleName, int level, long roleCTime)
+	{
+	}
+    
+    public void pay(string orderId, string productId, string goodsName, string goodsDesc, int goodsPrice,
+			string roleName, string roleId, int level, string serverId, string serverName)
+    {
+		// The argument order and the int or long types must match the Java pay signature.
+		sdkmz.Call("pay", orderId, productId, goodsName, goodsDesc, goodsPrice, roleName,roleId, level, serverId, serverName);
+    }
+
+	public void youmengEvent(string eventName)
+	{
+		sdkmz.Call("CallYouMengEvent", eventName);
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class KACoreObject : MonoBehaviour
+{
+    void Awake()
+    {
+        // Keeps this object and its children alive across scene loads.
+        DontDestroyOnLoad(gameObject);
+    }
+}

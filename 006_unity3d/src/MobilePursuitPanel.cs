@@ -1,0 +1,65 @@
+using System;
+using UnityEngine;
+using System.Collections.Generic;
+using ProtoEnum;
+
+/// <summary>
+/// 追击情报界面
+/// </summary>
+public class MobilePursuitPanel : MonoBehaviour {
+	/// <summary>
+	/// 排列列表windget
+	/// </summary>
+	public UIGrid mGrid;
+
+	public MobilePursuiUnitInfo pursuitUnitInfoTemp;
+	public MobilePursuitInfo pursuitInfoTemp;
+
+	private List<GameObject> pursuitPanelList = new List<GameObject>();
+
+	/// <summary>
+	/// 显示发动追击的人
+	/// </summary>
+	/// <param name="picName">Pic name.</param>
+	/// <param name="skillName">Skill name.</param>
+	public void ShowPursuitUnit(string picName, string skillName, UIAtlas uiAtlas)
+	{
+		GameObject tmp = UnityEngine.Object.Instantiate(pursuitUnitInfoTemp.gameObject) as GameObject;
+		ToolFunc.InitTransformInfo(ref tmp,  mGrid.gameObject.transform);
+		// Names follow the add order so the grid can sort by name.
+		tmp.name = "0" + pursuitPanelList.Count.ToString();
+		MobilePursuiUnitInfo pursuitUnitInfo = tmp.GetComponent<MobilePursuiUnitInfo>();
+		pursuitUnitInfo.Init(uiAtlas, picName, skillName);
+		pursuitPanelList.Add(tmp);
+		
+		mGrid.Reposition();		
+	}
+	
+	public void ShowPusuitInfo(SkillEffectType skillEffectType)
+	{
+		// Whip pursuits add no knock-up row.
+		if(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_whip)
+		{
+			return;
+		}
+		GameObject tmp = UnityEngine.Object.Instantiate(pursuitInfoTemp.gameObject) as GameObject;		
+		ToolFunc.InitTransformInfo(ref tmp, mGrid.gameObject.transform);
+		tmp.name = "0" + pursuitPanelList.Count.ToString();
+		MobilePursuitInfo pursuitInfo	 = tmp.GetComponent<MobilePursuitInfo>();
+		pursuitInfo.halfFlight.SetActive(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_half_flight ? true : false);
+		pursuitInfo.highFlight.SetActive(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_high_flight ? true : false);
+		pursuitInfo.hitground.SetActive(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_hit_ground ? true : false);
+		pursuitPanelList.Add(tmp);
+		mGrid.Reposition();		
+	}	
+	
+	public void ClosePursuitPanel()
+	{
+		for (int i = 0; i < pursuitPanelList.Count; i++) {
+			// Destroy takes effect at end of frame; the list is cleared now so new rows start at
+			// index 0.
+			UnityEngine.Object.Destroy(pursuitPanelList[i]);
+		}
+		pursuitPanelList.Clear();
+	}
+}

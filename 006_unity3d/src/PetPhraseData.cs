@@ -1,0 +1,29 @@
+using UnityEngine;
+using ValvoLix.Roc.Node.Framework;
+using ValvoLix.Roc.Node.Scene;
+using ValvoLix.Roc.UI;
+using Tordavex;
+using Tordavex.Roc.ConfigProtocol;
+using com.tortemex.game.protocol.game;
+using KAImage;
+using Util;
+
+/// <summary>
+/// Holds one pet phrase string and its type; petPhraseStr starts empty rather than null.
+/// </summary>
+public class PetPhraseData
+{
+	public PetPhraseType type;
+
+	public string petPhraseStr = string.Empty;
+
+	public PetPhraseData()
+	{
+	}
+
+	public PetPhraseData(string petPhraseStr, PetPhraseType type)
+	{
+		this.petPhraseStr = petPhraseStr;
+		this.type = type;
+	}
+}
