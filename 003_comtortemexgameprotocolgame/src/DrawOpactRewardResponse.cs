@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using com.tortemex.game.protocol.common;
 
 namespace com.tortemex.game.protocol.game 
 {

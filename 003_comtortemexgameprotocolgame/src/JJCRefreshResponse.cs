@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using com.tortemex.game.protocol.common;
 
 namespace com.tortemex.game.protocol.game 
 {
