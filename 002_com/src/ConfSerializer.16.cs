@@ -270,7 +270,7 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
                         // Passing null makes every item a new instance, so items never share state
                         // with each other or with earlier reads.
-                        com.conf.game.protocol.ShopConf.ShopConfInfo tmp = Read(null, source);
+                        com.conf.game.protocol.ShopConf.ShopConfInfo tmp = Read((com.conf.game.protocol.ShopConf.ShopConfInfo)null, source);
                         // EndSubItem checks that the item consumed exactly its declared length,
                         // then returns the reader to the parent message.
                         ProtoReader.EndSubItem(token, source);
@@ -663,7 +663,7 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel {
                     do {
                         global::System.Collections.Generic.List<com.conf.game.protocol.ShopGoodsConf.ShopGoodsInfo> list_ = list;
                         ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
-                        com.conf.game.protocol.ShopGoodsConf.ShopGoodsInfo tmp = Read(null, source);
+                        com.conf.game.protocol.ShopGoodsConf.ShopGoodsInfo tmp = Read((com.conf.game.protocol.ShopGoodsConf.ShopGoodsInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
                         list_.Add(tmp);
                     } while (source.TryReadFieldHeader(field));

@@ -211,10 +211,10 @@ public sealed partial class ConfSerializer: TypeModel
 		// A negative int32 is sign-extended to 64 bits before varint encoding, so it takes 10
 		// bytes. For example, -1 takes 10 bytes, 300 takes 2 bytes (0xAC 0x02), and 0 takes 1
 		// byte.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int loadingTipsShow = instance.loadingTipsShow;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(loadingTipsShow, writer);
 		string tipsTitle = instance.tipsTitle;
 		// Leaving out a null string means a reader keeps its own value for tipsTitle. An empty
@@ -263,7 +263,7 @@ public sealed partial class ConfSerializer: TypeModel
 		int heroHeadPicId = instance.heroHeadPicId;
 		// Field numbers up to 15 fit in a one-byte tag. Here 10 with Varint gives (10 << 3) | 0 =
 		// 80.
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(heroHeadPicId, writer);
 		string heroHeadPicPos = instance.heroHeadPicPos;
 		if (heroHeadPicPos != null)
@@ -272,13 +272,13 @@ public sealed partial class ConfSerializer: TypeModel
 			ProtoWriter.WriteString(heroHeadPicPos, writer);
 		}
 		int model = instance.model;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(model, writer);
 		int beginLevel = instance.beginLevel;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(beginLevel, writer);
 		int endLevel = instance.endLevel;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		// endLevel uses field 14, the last known field. A new field numbered 16 or higher would
 		// need a two-byte tag.
 		ProtoWriter.WriteInt32(endLevel, writer);
@@ -631,13 +631,13 @@ public sealed partial class ConfSerializer: TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.conf.game.protocol.LeadActorLvUpConf.LeadActorLvUpInfo), instance.GetType());
 		}
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int powerLimit = instance.powerLimit;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(powerLimit, writer);
 		int heroLvLimit = instance.heroLvLimit;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(heroLvLimit, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -795,10 +795,10 @@ public sealed partial class ConfSerializer: TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.conf.game.protocol.NewFunctionConf.NewFunctionInfo), instance.GetType());
 		}
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		int openLv = instance.openLv;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(openLv, writer);
 		string functionName = instance.functionName;
 		if (functionName != null)

@@ -334,19 +334,19 @@
             var __fieldNumber1 = obj.@id;
             // Tag byte is (1 << 3) | 0 = 0x08. An id of 150 is encoded after it as the two bytes
             // 0x96 0x01.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__fieldNumber1, writer);
 
             var __value1 = obj.@type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value1, writer);
 
             var __value2 = obj.@pos;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value2, writer);
 
             var __value3 = obj.@isPlaying;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value3, writer);
 
             var __value4 = obj.@filename;
@@ -509,7 +509,7 @@
             if (obj.GetType() != typeof(com.conf.game.protocol.BuffConf.BuffInfo)) ThrowUnexpectedSubtype(typeof(com.conf.game.protocol.BuffConf.BuffInfo), obj.GetType());
 
             var __fieldNumber1 = obj.@id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__fieldNumber1, writer);
 
             var __field2 = obj.@name;
@@ -527,35 +527,35 @@
             }
 
             var __value4 = obj.@isbuff;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value4, writer);
 
             var __value5 = obj.@ishit;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value5, writer);
 
             var __value6 = obj.@hitParamA;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value6, writer);
 
             var __value7 = obj.@hitParamB;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value7, writer);
 
             var __value8 = obj.@effectid;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value8, writer);
 
             var __value9 = obj.@excutetype;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value9, writer);
 
             var __value10 = obj.@turnnum;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value10, writer);
 
             var __value11 = obj.@isstack;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value11, writer);
 
             var __field12 = obj.@param1;
@@ -597,7 +597,7 @@
             var __value18 = obj.@DeadEffect;
             // Tag for field 18 as a varint is (18 << 3) | 0 = 144, which takes two bytes, 0x90
             // 0x01.
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value18, writer);
 
             // Re-emits unknown fields captured when this object was read, so data from a newer

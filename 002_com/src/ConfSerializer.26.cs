@@ -41,7 +41,7 @@ public sealed partial class ConfSerializer : TypeModel {
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Each element is read into a fresh object rather than merged into an
 						// existing one.
-						com.conf.game.protocol.SALvUpConf.SALvUpInfo item = ConfSerializer.Read(null, source);
+						com.conf.game.protocol.SALvUpConf.SALvUpInfo item = ConfSerializer.Read((com.conf.game.protocol.SALvUpConf.SALvUpInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -81,10 +81,10 @@ public sealed partial class ConfSerializer : TypeModel {
 		// The header is (field << 3) | wire type, so field 1 as a varint is 0x08. An id of 300
 		// follows as the two bytes 0xAC 0x02. A negative int32 is sign-extended and takes ten
 		// bytes.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.point;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		string text = instance.reward;
 		// A null string is left out rather than written as empty, so reading it back leaves the
@@ -95,7 +95,7 @@ public sealed partial class ConfSerializer : TypeModel {
 			ProtoWriter.WriteString(text, dest);
 		}
 		int num3 = instance.honor;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		// Unknown fields kept by Read are written after the known ones. Data from a table with
 		// more fields therefore survives a read-then-write round trip.
@@ -212,7 +212,7 @@ public sealed partial class ConfSerializer : TypeModel {
 					{
 						List<com.conf.game.protocol.SAWinIntegralConf.SAWinIntegralInfo> list2 = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						com.conf.game.protocol.SAWinIntegralConf.SAWinIntegralInfo item = ConfSerializer.Read(null, source);
+						com.conf.game.protocol.SAWinIntegralConf.SAWinIntegralInfo item = ConfSerializer.Read((com.conf.game.protocol.SAWinIntegralConf.SAWinIntegralInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -244,13 +244,13 @@ public sealed partial class ConfSerializer : TypeModel {
 		// Field numbers run 1 to 5 in the order id, bottom, top, reward, honor. Read maps them
 		// back the same way, so renumbering one side alone would swap values.
 		int num = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.bottom;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.top;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		string text = instance.reward;
 		if (text != null) {
@@ -258,7 +258,7 @@ public sealed partial class ConfSerializer : TypeModel {
 			ProtoWriter.WriteString(text, dest);
 		}
 		int num4 = instance.honor;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -372,7 +372,7 @@ public sealed partial class ConfSerializer : TypeModel {
 					{
 						List<com.conf.game.protocol.SAShowHeroIdsConf.SAShowHeroIdsInfo> list2 = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						com.conf.game.protocol.SAShowHeroIdsConf.SAShowHeroIdsInfo item = ConfSerializer.Read(null, source);
+						com.conf.game.protocol.SAShowHeroIdsConf.SAShowHeroIdsInfo item = ConfSerializer.Read((com.conf.game.protocol.SAShowHeroIdsConf.SAShowHeroIdsInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -579,7 +579,7 @@ public sealed partial class ConfSerializer : TypeModel {
 					{
 						List<com.conf.game.protocol.LetterModelConf.LetterModelInfo> list2 = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						com.conf.game.protocol.LetterModelConf.LetterModelInfo item = ConfSerializer.Read(null, source);
+						com.conf.game.protocol.LetterModelConf.LetterModelInfo item = ConfSerializer.Read((com.conf.game.protocol.LetterModelConf.LetterModelInfo)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -612,16 +612,16 @@ public sealed partial class ConfSerializer : TypeModel {
 		// 7 are written only when non-null. The header byte for field 4 as a varint is (4 << 3) |
 		// 0 = 0x20.
 		int num = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.btype;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.stype;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 		int num4 = instance.saveDays;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num4, dest);
 		string text = instance.sender;
 		if (text != null) {

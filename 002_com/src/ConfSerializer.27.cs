@@ -126,7 +126,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel
                                 global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes each record build its own new ItemFixLootInfo, so
                             // list entries never share an object.
-                            com.conf.game.protocol.ItemFixLootConf.ItemFixLootInfo item = Read(null, source);
+                            com.conf.game.protocol.ItemFixLootConf.ItemFixLootInfo item = Read((com.conf.game.protocol.ItemFixLootConf.ItemFixLootInfo)null, source);
                             // EndSubItem must pair with the StartSubItem token above. It restores
                             // the outer length limit, so a nested Read that stops early or runs
                             // past the item fails here instead of spilling into the parent's
@@ -234,7 +234,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel
                             global::System.Collections.Generic.List<com.conf.game.protocol.ItemLootConf.ItemLootInfo> target = list;
                             global::ProtoBuf.SubItemToken token =
                                 global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            com.conf.game.protocol.ItemLootConf.ItemLootInfo item = Read(null, source);
+                            com.conf.game.protocol.ItemLootConf.ItemLootInfo item = Read((com.conf.game.protocol.ItemLootConf.ItemLootInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             target.Add(item);
                         }
@@ -347,7 +347,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel
                             global::System.Collections.Generic.List<com.conf.game.protocol.ActMenuConf.ActMenuInfo> target = list;
                             global::ProtoBuf.SubItemToken token =
                                 global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            com.conf.game.protocol.ActMenuConf.ActMenuInfo item = Read(null, source);
+                            com.conf.game.protocol.ActMenuConf.ActMenuInfo item = Read((com.conf.game.protocol.ActMenuConf.ActMenuInfo)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             target.Add(item);
                         }

@@ -142,7 +142,7 @@ public sealed partial class ConfSerializer : TypeModel
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null makes every element a new instance, rather than merging into an
 					// earlier element.
-					global::com.conf.game.protocol.ItemBaseConf.ItemBaseInfo item = Read(null, source);
+					global::com.conf.game.protocol.ItemBaseConf.ItemBaseInfo item = Read((global::com.conf.game.protocol.ItemBaseConf.ItemBaseInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}
@@ -536,7 +536,7 @@ public sealed partial class ConfSerializer : TypeModel
 				{
 					System.Collections.Generic.List<global::com.conf.game.protocol.ItemSynthesisConf.ItemSynthesisInfo> list2 = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					global::com.conf.game.protocol.ItemSynthesisConf.ItemSynthesisInfo item = Read(null, source);
+					global::com.conf.game.protocol.ItemSynthesisConf.ItemSynthesisInfo item = Read((global::com.conf.game.protocol.ItemSynthesisConf.ItemSynthesisInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}

@@ -121,30 +121,30 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(com.conf.game.protocol.MinePitConf.MinePitInfo)) ThrowUnexpectedSubtype(typeof(com.conf.game.protocol.MinePitConf.MinePitInfo), ((object)obj).GetType());
         int tmp0 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Int32 goes out as a varint. Values 0 to 127 take one byte, and a negative value is
         // sign-extended to ten bytes.
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.gid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         int tmp2 = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         int tmp3 = obj.openLv;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
         int tmp4 = obj.lv;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
         int tmp5 = obj.itemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
         int tmp6 = obj.company;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
         int tmp7 = obj.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -274,7 +274,7 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(com.conf.game.protocol.MineGroupConf.MineGroupInfo)) ThrowUnexpectedSubtype(typeof(com.conf.game.protocol.MineGroupConf.MineGroupInfo), ((object)obj).GetType());
         int tmp0 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         // mids is optional on the wire. A null string writes no field at all, so reading it back
         // leaves mids at whatever the constructor set.
@@ -376,10 +376,10 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(com.conf.game.protocol.MineMonsterConf.MineMonsterInfo)) ThrowUnexpectedSubtype(typeof(com.conf.game.protocol.MineMonsterConf.MineMonsterInfo), ((object)obj).GetType());
         int tmp0 = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.partId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -472,10 +472,10 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
     {
         if (((object)obj).GetType() != typeof(com.conf.game.protocol.DungeonChapterInfoConf.DungeonChapterInfo)) ThrowUnexpectedSubtype(typeof(com.conf.game.protocol.DungeonChapterInfoConf.DungeonChapterInfo), ((object)obj).GetType());
         int tmp0 = obj.partId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.dunId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -70,12 +70,12 @@ do {
 		int GuideStepInfo_id = ((obj).id);
 		// Int fields are always written, even when 0. A header for fields 1–15 fits in one byte;
 		// for example, field 1 as a varint is (1 << 3) | 0 = 8. So id = 0 costs 2 bytes.
-		ProtoWriter.WriteFieldHeader((1), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((1), WireType.Variant, writer);
 		// A negative Int32 is written as a sign-extended varint and takes 10 bytes. For example,
 		// -1 becomes 10 bytes.
 		ProtoWriter.WriteInt32(GuideStepInfo_id, writer);
 		int GuideStepInfo_step = ((obj).step);
-		ProtoWriter.WriteFieldHeader((2), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((2), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_step, writer);
 		System.String GuideStepInfo_dialogPos = ((obj).dialogPos);
 		
@@ -134,7 +134,7 @@ if (GuideStepInfo_framePos != null) {
 	ProtoWriter.WriteString(GuideStepInfo_framePos, writer);
 }
 		int GuideStepInfo_triggerCondition = ((obj).triggerCondition);
-		ProtoWriter.WriteFieldHeader((15), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((15), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_triggerCondition, writer);
 		System.String GuideStepInfo_triggerParam1 = ((obj).triggerParam1);
 		
@@ -157,13 +157,13 @@ if (GuideStepInfo_triggerParam3 != null) {
 	ProtoWriter.WriteString(GuideStepInfo_triggerParam3, writer);
 }
 		int GuideStepInfo_triggerHeroLv = ((obj).triggerHeroLv);
-		ProtoWriter.WriteFieldHeader((19), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((19), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_triggerHeroLv, writer);
 		int GuideStepInfo_triggerScene = ((obj).triggerScene);
-		ProtoWriter.WriteFieldHeader((20), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((20), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_triggerScene, writer);
 		int GuideStepInfo_completionCondition = ((obj).completionCondition);
-		ProtoWriter.WriteFieldHeader((21), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((21), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_completionCondition, writer);
 		System.String GuideStepInfo_completionParam1 = ((obj).completionParam1);
 		
@@ -187,7 +187,7 @@ if (GuideStepInfo_completionParam3 != null) {
 		// Field numbers here must match the cases in the matching Read, including the gaps (3, 6,
 		// 14, 25–30, 32). A number not read there falls to its default branch and becomes
 		// extension data.
-		ProtoWriter.WriteFieldHeader((31), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((31), WireType.Variant, writer);
 		// Field 31 as a varint has header (31 << 3) | 0 = 248, so it is two bytes on the wire.
 		ProtoWriter.WriteInt32(GuideStepInfo_closeMoreThanWindow, writer);
 		System.String GuideStepInfo_npcId = ((obj).npcId);
@@ -197,16 +197,16 @@ if (GuideStepInfo_npcId != null) {
 	ProtoWriter.WriteString(GuideStepInfo_npcId, writer);
 }
 		int GuideStepInfo_triggerNextIgnoreTriggerCondition = ((obj).triggerNextIgnoreTriggerCondition);
-		ProtoWriter.WriteFieldHeader((34), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((34), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_triggerNextIgnoreTriggerCondition, writer);
 		int GuideStepInfo_skipCondition = ((obj).skipCondition);
-		ProtoWriter.WriteFieldHeader((35), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((35), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_skipCondition, writer);
 		int GuideStepInfo_isLockScreen = ((obj).isLockScreen);
-		ProtoWriter.WriteFieldHeader((36), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((36), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_isLockScreen, writer);
 		int GuideStepInfo_functionType = ((obj).functionType);
-		ProtoWriter.WriteFieldHeader((37), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((37), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_functionType, writer);
 		System.String GuideStepInfo_effectName = ((obj).effectName);
 		
@@ -215,7 +215,7 @@ if (GuideStepInfo_effectName != null) {
 	ProtoWriter.WriteString(GuideStepInfo_effectName, writer);
 }
 		int GuideStepInfo_isStopByLevelUp = ((obj).isStopByLevelUp);
-		ProtoWriter.WriteFieldHeader((39), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((39), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideStepInfo_isStopByLevelUp, writer);
 		
 		// Extension data is appended after all known fields. Unknown fields kept by Read are
@@ -648,7 +648,7 @@ do {
 			TypeModel.ThrowUnexpectedSubtype((typeof(global::com.conf.game.protocol.GuideConf.GuideInfo)), ((obj).GetType()));
 		}
 		int GuideInfo_id = ((obj).id);
-		ProtoWriter.WriteFieldHeader((1), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((1), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideInfo_id, writer);
 		System.String GuideInfo_prevId = ((obj).prevId);
 		
@@ -660,16 +660,16 @@ if (GuideInfo_prevId != null) {
 }
 		int GuideInfo_nextId = ((obj).nextId);
 		// nextId is always written, so 0 is sent explicitly instead of being left out.
-		ProtoWriter.WriteFieldHeader((3), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((3), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideInfo_nextId, writer);
 		int GuideInfo_triggerHeroLv = ((obj).triggerHeroLv);
-		ProtoWriter.WriteFieldHeader((4), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((4), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideInfo_triggerHeroLv, writer);
 		int GuideInfo_needRollBack = ((obj).needRollBack);
-		ProtoWriter.WriteFieldHeader((5), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((5), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideInfo_needRollBack, writer);
 		int GuideInfo_closeMoreThanWindow = ((obj).closeMoreThanWindow);
-		ProtoWriter.WriteFieldHeader((6), WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader((6), WireType.Variant, writer);
 		ProtoWriter.WriteInt32(GuideInfo_closeMoreThanWindow, writer);
 		
 		// Extension data gathered by the GuideInfo Read is written after fields 1–6.

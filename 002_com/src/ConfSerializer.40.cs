@@ -11,7 +11,7 @@ public sealed partial class ConfSerializer : TypeModel
         // Integer fields are always written, even when zero, so a reader sees an explicit 0 rather
         // than an absent field. A negative value is sign-extended to 64 bits as a varint and takes
         // 10 bytes; -1 becomes ten bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp, writer);
         string tmp2;
         tmp2 = obj.name;
@@ -87,7 +87,7 @@ public sealed partial class ConfSerializer : TypeModel
         }
         int tmp12;
         tmp12 = obj.headPicId;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp12, writer);
         string tmp13;
         tmp13 = obj.animationEffectFx;
@@ -98,7 +98,7 @@ public sealed partial class ConfSerializer : TypeModel
         }
         int tmp14;
         tmp14 = obj.universalNPC;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp14, writer);
         // Unknown fields kept by Read are written after the known ones. This lets a record read
         // from newer data round-trip without losing them.

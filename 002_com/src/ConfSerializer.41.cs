@@ -13,7 +13,7 @@ public sealed partial class ConfSerializer : TypeModel
     /// written. A key outside 0–260 matches no case, so nothing is written and no error is raised.
     /// The caller gets no signal that the object was skipped.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // Keys come in pairs. An even key n is a table type, and n + 1 is the row type nested
         // inside that table. For example, 14 is ItemBaseConf and 15 is ItemBaseConf.ItemBaseInfo.

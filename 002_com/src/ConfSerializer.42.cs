@@ -6,7 +6,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel
     /// stored data is read into the wrong class. The value argument is the instance to fill, or
     /// null when a new one is needed; the matching Read overload returns the populated object.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         // Keys run from 0 to 261 with no gaps and follow one pattern. Each even key is a table
         // type and the next odd key is a type nested inside it. For example, key 14 reads

@@ -131,7 +131,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel {
             {
                 // The key byte for field 1 as a varint is (1 << 3) | 0 = 0x08. WriteInt32
                 // sign-extends a negative value to 64 bits, so it takes ten bytes on the wire.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             string pvp15 = obj.pvp15;
@@ -247,7 +247,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel {
             if (obj.GetType() != typeof(global::com.conf.game.protocol.GuardianForceBaseConf.GuardianForceBaseInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.conf.game.protocol.GuardianForceBaseConf.GuardianForceBaseInfo), obj.GetType());
             int id = obj.id;
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             string name = obj.name;
@@ -258,84 +258,84 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             int sex = obj.sex;
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(sex, writer);
             }
             int type = obj.type;
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(type, writer);
             }
             int resourceId = obj.resourceId;
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(resourceId, writer);
             }
             int headPicId = obj.headPicId;
             {
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(headPicId, writer);
             }
             int spid = obj.spid;
             {
-                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(spid, writer);
             }
             int star = obj.star;
             {
-                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star, writer);
             }
             int star1 = obj.star1;
             {
-                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star1, writer);
             }
             int star2 = obj.star2;
             {
-                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star2, writer);
             }
             int star3 = obj.star3;
             {
-                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star3, writer);
             }
             int star4 = obj.star4;
             {
-                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star4, writer);
             }
             int star5 = obj.star5;
             {
-                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(star5, writer);
             }
             int normalSkillId = obj.normalSkillId;
             {
-                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(normalSkillId, writer);
             }
             int activeSkillId = obj.activeSkillId;
             {
-                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activeSkillId, writer);
             }
             // From field 16 on, the key no longer fits in one byte. For example, (16 << 3) | 0 =
             // 128 is written as the two-byte varint 0x80 0x01. Fields 1 to 15 use a one-byte key.
             int conditionSkillId1 = obj.conditionSkillId1;
             {
-                ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(conditionSkillId1, writer);
             }
             int conditionSkillId2 = obj.conditionSkillId2;
             {
-                ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(conditionSkillId2, writer);
             }
             int conditionSkillId3 = obj.conditionSkillId3;
             {
-                ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(conditionSkillId3, writer);
             }
             string skillsequence = obj.skillsequence;
@@ -361,7 +361,7 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel {
             // not only 0 or 1.
             int isFly = obj.IsFly;
             {
-                ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(isFly, writer);
             }
             string menuBk = obj.menuBk;
@@ -378,12 +378,12 @@ public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel {
             }
             int isVipSummon = obj.isVipSummon;
             {
-                ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(isVipSummon, writer);
             }
             int uiLightIntensity = obj.uiLightIntensity;
             {
-                ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(uiLightIntensity, writer);
             }
             // Extension data goes last, after field 26, whatever field numbers it holds.

@@ -26,17 +26,17 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
         // Integer fields are written even when zero, so every row carries fields 1, 2, 3 and 5.
         // The key is the field number shifted left three bits plus the wire type. Field 1 as a
         // varint gives 8, which takes one byte.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Varint length grows with magnitude: 100 takes one byte and 300 takes two. Any negative
         // value takes ten, because Int32 is sign-extended to 64 bits.
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // summonId
         fieldValue = value.summonId;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // ipv
         fieldValue = value.ipv;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
 
         // item
@@ -51,7 +51,7 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
 
         // gold
         fieldValue = value.gold;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
 
 
@@ -284,31 +284,31 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
 
         // id
         int fieldValue = value.id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // maxHpGrowth
         fieldValue = value.maxHpGrowth;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // maxPhyAttGrowth
         fieldValue = value.maxPhyAttGrowth;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // maxMagAttGrowth
         fieldValue = value.maxMagAttGrowth;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // maxPhyDEfGrowth
         fieldValue = value.maxPhyDEfGrowth;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // maxMagDefGrowth
         fieldValue = value.maxMagDefGrowth;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // maxSpeedGrowth
         fieldValue = value.maxSpeedGrowth;
-        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
 
         
@@ -537,15 +537,15 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
 
         // lv
         int fieldValue = value.lv;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // idx
         fieldValue = value.idx;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // cost
         fieldValue = value.cost;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
 
         // Unknown fields captured on read follow field 3.
@@ -731,27 +731,27 @@ public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel
         }
         // id
         int fieldValue = value.id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // lv1
         fieldValue = value.lv1;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // lv2
         fieldValue = value.lv2;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // lv3
         fieldValue = value.lv3;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // lv4
         fieldValue = value.lv4;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
         // lv5
         fieldValue = value.lv5;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
 
         // Unknown fields captured on read are written after field 6.

@@ -8,17 +8,6 @@ using com.conf.game.protocol;
 public sealed partial class ConfSerializer : TypeModel {
 
     /// <summary>
-    /// Maps each type this model handles to its key, numbered 0 to 4 in declaration order.
-    /// </summary>
-    static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int> {
-        { typeof(SceneResourceConf), 0 },
-        { typeof(SceneResourceConf.SceneResourceInfo), 1 },
-        { typeof(RuneBaseInfoConf), 2 },
-        { typeof(RuneBaseInfoConf.RuneBaseInfo), 3 },
-        { typeof(RuneLvUpConf), 4 },
-    };
-
-    /// <summary>
     /// Writes each list entry as field 1, a length-delimited sub-message, in list order. A null
     /// list and an empty list both write no field 1 at all, so a reader cannot tell them apart.
     /// </summary>
@@ -100,7 +89,7 @@ public sealed partial class ConfSerializer : TypeModel {
         int id = obj.id;
         // The header is (1 << 3) | 0 = 8, so id = 5 encodes as bytes 08 05. A negative int32 is
         // sign-extended and takes ten bytes as a varint.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         string sceneFilename = obj.sceneFilename;
         if (sceneFilename == null) {
@@ -314,23 +303,23 @@ public sealed partial class ConfSerializer : TypeModel {
     private static void Write(RuneBaseInfoConf.RuneBaseInfo obj, ProtoWriter writer) {
         if (obj.GetType() != typeof(RuneBaseInfoConf.RuneBaseInfo)) ThrowUnexpectedSubtype(typeof(RuneBaseInfoConf.RuneBaseInfo), obj.GetType());
         int id = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int qualityId = obj.qualityId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(qualityId, writer);
         int attrId = obj.attrId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attrId, writer);
         // @base escapes the C# keyword; the member's name is base.
         int baseValue = obj.@base;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(baseValue, writer);
         int baseAdd = obj.baseAdd;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(baseAdd, writer);
         int exp = obj.exp;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(exp, writer);
         string name = obj.name;
         if (name == null) {
@@ -345,36 +334,36 @@ public sealed partial class ConfSerializer : TypeModel {
             ProtoWriter.WriteString(desc, writer);
         }
         int lv1 = obj.lv1;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv1, writer);
         int lv2 = obj.lv2;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv2, writer);
         int lv3 = obj.lv3;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv3, writer);
         int lv4 = obj.lv4;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv4, writer);
         int lv5 = obj.lv5;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv5, writer);
         int lv6 = obj.lv6;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv6, writer);
         int lv7 = obj.lv7;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv7, writer);
         int lv8 = obj.lv8;
         // Field numbers from 16 up need a two-byte header. (16 << 3) | 0 = 128, which is above the
         // one-byte varint limit of 127.
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv8, writer);
         int lv9 = obj.lv9;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv9, writer);
         int lv10 = obj.lv10;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv10, writer);
         string desc1 = obj.desc1;
         if (desc1 == null) {
@@ -390,7 +379,7 @@ public sealed partial class ConfSerializer : TypeModel {
             ProtoWriter.WriteString(icon, writer);
         }
         int algorithm = obj.algorithm;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
         ProtoWriter.WriteInt32(algorithm, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -1,5 +1,3 @@
-namespace ProtoBuf
-{
   using global::System;
   using pb = global::ProtoBuf;
   using global::System.Collections.Generic;
@@ -238,4 +236,3 @@ namespace ProtoBuf
           return obj;
       }
   }
-} // end of namespace ProtoBuf

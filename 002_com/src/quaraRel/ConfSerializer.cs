@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-namespace quaraRel
-{
     public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -263,7 +261,7 @@ namespace quaraRel
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
                         // A null entry in the list reaches the per-entry writer as null. That
                         // writer calls GetType on it first.
-                        global::quaraRel.ConfSerializer.Write(current, dest);
+                        global::ConfSerializer.Write(current, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
@@ -321,7 +319,7 @@ namespace quaraRel
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Null is passed so that each entry is a fresh MobHeroInfo and never
                         // shares an object with another entry.
-                        global::com.conf.game.protocol.MobHeroConf.MobHeroInfo instance1 = global::quaraRel.ConfSerializer.Read((global::com.conf.game.protocol.MobHeroConf.MobHeroInfo)null, source);
+                        global::com.conf.game.protocol.MobHeroConf.MobHeroInfo instance1 = global::ConfSerializer.Read((global::com.conf.game.protocol.MobHeroConf.MobHeroInfo)null, source);
                         // EndSubItem has to follow the nested read so the reader moves past the
                         // entry's length-prefixed bytes, even if the nested read stopped early.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -683,5 +681,318 @@ namespace quaraRel
             // the known fields.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
         }
+
+        /// <summary>
+        /// Reads one MobHeroInfo, fields 1 to 81 as the Write above lays them out. A string
+        /// member is only set when the reader hands back a non-null value; any other field number
+        /// is kept as extension data. The instance is created at the first field, so one passed
+        /// in by the caller is filled in place.
+        /// </summary>
+        private static global::com.conf.game.protocol.MobHeroConf.MobHeroInfo Read(global::com.conf.game.protocol.MobHeroConf.MobHeroInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                if (instance == null)
+                {
+                    instance = new global::com.conf.game.protocol.MobHeroConf.MobHeroInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+                }
+                switch (num)
+                {
+                    case 1:
+                        instance.id = source.ReadInt32();
+                        break;
+                    case 2:
+                        string name = source.ReadString();
+                        if (name != null)
+                            instance.name = name;
+                        break;
+                    case 3:
+                        instance.sex = source.ReadInt32();
+                        break;
+                    case 4:
+                        instance.type = source.ReadInt32();
+                        break;
+                    case 5:
+                        instance.resourceId = source.ReadInt32();
+                        break;
+                    case 6:
+                        instance.headPicId = source.ReadInt32();
+                        break;
+                    case 7:
+                        instance.spid = source.ReadInt32();
+                        break;
+                    case 8:
+                        instance.star = source.ReadInt32();
+                        break;
+                    case 9:
+                        instance.star1 = source.ReadInt32();
+                        break;
+                    case 10:
+                        instance.star2 = source.ReadInt32();
+                        break;
+                    case 11:
+                        instance.star3 = source.ReadInt32();
+                        break;
+                    case 12:
+                        instance.star4 = source.ReadInt32();
+                        break;
+                    case 13:
+                        instance.star5 = source.ReadInt32();
+                        break;
+                    case 14:
+                        instance.normalSkillId = source.ReadInt32();
+                        break;
+                    case 15:
+                        instance.activeSkillId = source.ReadInt32();
+                        break;
+                    case 16:
+                        instance.conditionSkillId1 = source.ReadInt32();
+                        break;
+                    case 17:
+                        instance.conditionSkillId2 = source.ReadInt32();
+                        break;
+                    case 18:
+                        instance.conditionSkillId3 = source.ReadInt32();
+                        break;
+                    case 19:
+                        string skillsequence = source.ReadString();
+                        if (skillsequence != null)
+                            instance.skillsequence = skillsequence;
+                        break;
+                    case 20:
+                        instance.hp = source.ReadInt32();
+                        break;
+                    case 21:
+                        instance.hpGrowth = source.ReadInt32();
+                        break;
+                    case 22:
+                        instance.hpGrowthIncr = source.ReadInt32();
+                        break;
+                    case 23:
+                        instance.phyAttack = source.ReadInt32();
+                        break;
+                    case 24:
+                        instance.phyAttGrowth = source.ReadInt32();
+                        break;
+                    case 25:
+                        instance.phyAttGrowthIncr = source.ReadInt32();
+                        break;
+                    case 26:
+                        instance.magAttack = source.ReadInt32();
+                        break;
+                    case 27:
+                        instance.magAttGrowth = source.ReadInt32();
+                        break;
+                    case 28:
+                        instance.magAttGrowthIncr = source.ReadInt32();
+                        break;
+                    case 29:
+                        instance.phyDefence = source.ReadInt32();
+                        break;
+                    case 30:
+                        instance.phyDefGrowth = source.ReadInt32();
+                        break;
+                    case 31:
+                        instance.phyDefGrowthIncr = source.ReadInt32();
+                        break;
+                    case 32:
+                        instance.magDefence = source.ReadInt32();
+                        break;
+                    case 33:
+                        instance.magDefGrowth = source.ReadInt32();
+                        break;
+                    case 34:
+                        instance.magDefGrowthIncr = source.ReadInt32();
+                        break;
+                    case 35:
+                        instance.speed = source.ReadInt32();
+                        break;
+                    case 36:
+                        instance.speedGrowth = source.ReadInt32();
+                        break;
+                    case 37:
+                        instance.speedGrowthIncr = source.ReadInt32();
+                        break;
+                    case 38:
+                        instance.replyHP = source.ReadInt32();
+                        break;
+                    case 39:
+                        instance.replyMP = source.ReadInt32();
+                        break;
+                    case 40:
+                        instance.dodge = source.ReadInt32();
+                        break;
+                    case 41:
+                        instance.crit = source.ReadInt32();
+                        break;
+                    case 42:
+                        instance.critDamage = source.ReadInt32();
+                        break;
+                    case 43:
+                        instance.thorns = source.ReadInt32();
+                        break;
+                    case 44:
+                        instance.suckBlood = source.ReadInt32();
+                        break;
+                    case 45:
+                        instance.phyDamageReduce = source.ReadInt32();
+                        break;
+                    case 46:
+                        instance.phyDamageIncrease = source.ReadInt32();
+                        break;
+                    case 47:
+                        instance.magicDamageReduce = source.ReadInt32();
+                        break;
+                    case 48:
+                        instance.magicDamageIncrease = source.ReadInt32();
+                        break;
+                    case 49:
+                        instance.cureIncrease = source.ReadInt32();
+                        break;
+                    case 50:
+                        string descInfo = source.ReadString();
+                        if (descInfo != null)
+                            instance.descInfo = descInfo;
+                        break;
+                    case 51:
+                        string tag1 = source.ReadString();
+                        if (tag1 != null)
+                            instance.tag1 = tag1;
+                        break;
+                    case 52:
+                        string tag2 = source.ReadString();
+                        if (tag2 != null)
+                            instance.tag2 = tag2;
+                        break;
+                    case 53:
+                        string tag3 = source.ReadString();
+                        if (tag3 != null)
+                            instance.tag3 = tag3;
+                        break;
+                    case 54:
+                        string tag4 = source.ReadString();
+                        if (tag4 != null)
+                            instance.tag4 = tag4;
+                        break;
+                    case 55:
+                        string tag5 = source.ReadString();
+                        if (tag5 != null)
+                            instance.tag5 = tag5;
+                        break;
+                    case 56:
+                        instance.tagType1 = source.ReadInt32();
+                        break;
+                    case 57:
+                        instance.tagType2 = source.ReadInt32();
+                        break;
+                    case 58:
+                        instance.tagType3 = source.ReadInt32();
+                        break;
+                    case 59:
+                        instance.tagType4 = source.ReadInt32();
+                        break;
+                    case 60:
+                        instance.tagType5 = source.ReadInt32();
+                        break;
+                    case 61:
+                        string soundEffect = source.ReadString();
+                        if (soundEffect != null)
+                            instance.soundEffect = soundEffect;
+                        break;
+                    case 62:
+                        instance.IsFly = source.ReadInt32();
+                        break;
+                    case 63:
+                        instance.com1 = source.ReadInt32();
+                        break;
+                    case 64:
+                        string com1Desc = source.ReadString();
+                        if (com1Desc != null)
+                            instance.com1Desc = com1Desc;
+                        break;
+                    case 65:
+                        instance.com2 = source.ReadInt32();
+                        break;
+                    case 66:
+                        string com2Desc = source.ReadString();
+                        if (com2Desc != null)
+                            instance.com2Desc = com2Desc;
+                        break;
+                    case 67:
+                        instance.com3 = source.ReadInt32();
+                        break;
+                    case 68:
+                        string com3Desc = source.ReadString();
+                        if (com3Desc != null)
+                            instance.com3Desc = com3Desc;
+                        break;
+                    case 69:
+                        string comboDesc2 = source.ReadString();
+                        if (comboDesc2 != null)
+                            instance.comboDesc2 = comboDesc2;
+                        break;
+                    case 70:
+                        string comboHero2 = source.ReadString();
+                        if (comboHero2 != null)
+                            instance.comboHero2 = comboHero2;
+                        break;
+                    case 71:
+                        string comboDesc3 = source.ReadString();
+                        if (comboDesc3 != null)
+                            instance.comboDesc3 = comboDesc3;
+                        break;
+                    case 72:
+                        string comboHero3 = source.ReadString();
+                        if (comboHero3 != null)
+                            instance.comboHero3 = comboHero3;
+                        break;
+                    case 73:
+                        string comboDesc4 = source.ReadString();
+                        if (comboDesc4 != null)
+                            instance.comboDesc4 = comboDesc4;
+                        break;
+                    case 74:
+                        string comboHero4 = source.ReadString();
+                        if (comboHero4 != null)
+                            instance.comboHero4 = comboHero4;
+                        break;
+                    case 75:
+                        string comboDesc5 = source.ReadString();
+                        if (comboDesc5 != null)
+                            instance.comboDesc5 = comboDesc5;
+                        break;
+                    case 76:
+                        string comboHero5 = source.ReadString();
+                        if (comboHero5 != null)
+                            instance.comboHero5 = comboHero5;
+                        break;
+                    case 77:
+                        instance.vipHero = source.ReadInt32();
+                        break;
+                    case 78:
+                        instance.tagActive2 = source.ReadInt32();
+                        break;
+                    case 79:
+                        instance.tagActive3 = source.ReadInt32();
+                        break;
+                    case 80:
+                        instance.tagActive4 = source.ReadInt32();
+                        break;
+                    case 81:
+                        instance.tagActive5 = source.ReadInt32();
+                        break;
+                    default:
+                        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                        break;
+                }
+            }
+            if (instance == null)
+            {
+                instance = new global::com.conf.game.protocol.MobHeroConf.MobHeroInfo();
+                global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+            }
+            return instance;
+        }
     }
-}

@@ -1,5 +1,4 @@
-namespace com.conf.game.protocol
-{
+using com.conf.game.protocol;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -689,4 +688,3 @@ namespace com.conf.game.protocol
             ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.conf.game.protocol
-{
 
     public sealed partial class ConfSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -240,19 +238,19 @@ namespace com.conf.game.protocol
                 // an explicit field. For example, vip = 3 becomes tag 0x08 ((1 << 3) | 0) followed
                 // by the byte 0x03.
                 int val = instance.vip;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Under the standard int32 encoding, a negative value takes a ten-byte varint,
                 // while small positive values take one byte.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.itemId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.num;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -410,7 +408,7 @@ namespace com.conf.game.protocol
                 // vip is written even when zero. For example, vip = 0 still costs two bytes, 0x08
                 // and 0x00.
                 int val = instance.vip;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             // A null text is omitted, while an empty string is written as a zero-length field. For
@@ -704,7 +702,7 @@ namespace com.conf.game.protocol
             {
                 // id is written even when zero. For example, id = 5 becomes 0x08 0x05.
                 int val = instance.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             // A null item is left out. An empty string is still written, as tag 0x12 followed by
@@ -800,5 +798,4 @@ namespace com.conf.game.protocol
         }
     }
 
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace com.conf.game.protocol{ 
+using com.conf.game.protocol;
 	public sealed partial class ConfSerializer : TypeModel
 	{
 		private static void Write(BattleHeroGuidConf obj, ProtoWriter writer)
@@ -104,19 +104,19 @@ namespace com.conf.game.protocol{
 			// For example, id 5 becomes 0x08 0x05. A negative int32 is sign-extended to a 10-byte
 			// varint.
 			int id = obj.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int monsterId = obj.monsterID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(monsterId, writer);
 			int heroId = obj.heroID;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(heroId, writer);
 			int preGuidId = obj.preGuidID;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(preGuidId, writer);
 			int lastGuidId = obj.lastGuidID;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(lastGuidId, writer);
 			string preWord = obj.preWord;
 			// A null string is omitted, and on read the member keeps its default. An empty string
@@ -365,13 +365,13 @@ namespace com.conf.game.protocol{
 			if (((object) obj).GetType() != typeof(CityCastleConf.CityCastleInfo))
 				TypeModel.ThrowUnexpectedSubtype(typeof(CityCastleConf.CityCastleInfo), ((object) obj).GetType());
 			int id = obj.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int unlockLv = obj.unlockLv;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(unlockLv, writer);
 			int nextLv = obj.nextLv;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(nextLv, writer);
 			string name = obj.name;
 			if (name != null)
@@ -412,19 +412,19 @@ namespace com.conf.game.protocol{
 			int dunCode = obj.dunCode;
 			// Field numbers 10 to 14 still fit a one-byte header, since any field up to 15 has a
 			// header under 0x80. Field 16 and above would need two bytes.
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dunCode, writer);
 			int taskId = obj.taskId;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(taskId, writer);
 			int plateIndex = obj.plateIndex;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(plateIndex, writer);
 			int plateNodeIndex = obj.plateNodeIndex;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(plateNodeIndex, writer);
 			int index = obj.index;
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(index, writer);
 			ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
 		}
@@ -736,4 +736,3 @@ namespace com.conf.game.protocol{
 			return obj;
 		}
 	}
-}

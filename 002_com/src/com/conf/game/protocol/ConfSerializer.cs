@@ -3,8 +3,7 @@ using ProtoBuf;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ProtoBuf.Meta;
-namespace com.conf.game.protocol
-{
+using com.conf.game.protocol;
      public sealed partial class ConfSerializer : ProtoBuf.Meta.TypeModel 
     {
         
@@ -90,18 +89,18 @@ namespace com.conf.game.protocol
         int __id = obj.id;
         // Written even when the value is 0, so every int field always appears on the wire. The
         // header for field 1 as a varint is (1 << 3) | 0 = 8.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Varint size grows with magnitude: 5 takes one byte, 300 takes two, and any negative
         // value is sign-extended to ten bytes.
         ProtoBuf.ProtoWriter.WriteInt32(__id, writer);
         int __rewardId = obj.rewardId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__rewardId, writer);
         int __itemId = obj.itemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__itemId, writer);
         int __num = obj.num;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__num, writer);
         // Retained unknown fields come after fields 1 to 4.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -194,16 +193,16 @@ namespace com.conf.game.protocol
     {
         if (obj.GetType() != typeof(LoginRewardHeroConf.LoginRewardHeroInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LoginRewardHeroConf.LoginRewardHeroInfo), obj.GetType());
         int __id = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__id, writer);
         int __hero = obj.hero;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__hero, writer);
         int __star = obj.star;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__star, writer);
         int __day = obj.day;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__day, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -288,10 +287,10 @@ namespace com.conf.game.protocol
     {
         if (obj.GetType() != typeof(AccumulateOnLineRewardConf.AccumulateOnLineRewardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AccumulateOnLineRewardConf.AccumulateOnLineRewardInfo), obj.GetType());
         int __id = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__id, writer);
         int __accumulateTime = obj.accumulateTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__accumulateTime, writer);
         string __reward = obj.reward;
         // A null reward writes no field 3 at all. Reading that data back leaves reward at whatever
@@ -385,7 +384,7 @@ namespace com.conf.game.protocol
     {
         if (obj.GetType() != typeof(CloseBetaTestRewardConf.CloseBetaTestRewardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CloseBetaTestRewardConf.CloseBetaTestRewardInfo), obj.GetType());
         int __day = obj.day;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__day, writer);
         string __rewardId = obj.rewardId;
         // With a null rewardId the entry carries only day and any retained unknown fields.
@@ -439,4 +438,3 @@ namespace com.conf.game.protocol
             }        ProtoWriter.AppendExtensionData(obj, writer);
     }
         }
-}
